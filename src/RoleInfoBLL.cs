@@ -41,7 +41,7 @@ namespace ServerTestBLL
         /// </summary>
         public static bool DeleteRole(int id)
         {
-            return RoleInfoDAL.DeleteRoleName(id);
+            return RoleInfoDAL.DeleteRole(id);
         }
         /// <summary>
         /// 根据SqlWhere语句查询角色信息

@@ -33,7 +33,7 @@ namespace ServerTestDAL
         {
             return DBHelper.Add(roleInfo);
         }
-        public static bool DeleteRoleName(int id)
+        public static bool DeleteRole(int id)
         {
             return DBHelper.Delete<RoleInfo>(id);
         }
